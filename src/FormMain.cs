@@ -41,8 +41,7 @@ namespace GarlaVel.SizingPaddings
 				if (string.IsNullOrEmpty(userPath))
 				{
 					// No last path available
-					ofd.InitialDirectory = Path.GetDirectoryName(initialPath);
-					ofd.FileName = Path.GetFileName(initialPath);
+					ofd.InitialDirectory = initialPath;
 				}
 				else
 				{
