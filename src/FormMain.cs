@@ -82,6 +82,7 @@ namespace GarlaVel.SizingPaddings
 				return;
 
 			// Update the image path textbox
+			string shownPath = _tbImage.Text;
 			_tbImage.Text = Path.GetFullPath(fileName);
 
 			// Create the preview result
@@ -90,7 +91,20 @@ namespace GarlaVel.SizingPaddings
 
 			// The file image is disposed after drawing, but the rendered bitmap stays as the
 			// preview image.
-			using (Image image = Image.FromFile(fileName))
+			Image image;
+			try
+			{
+				image = Image.FromFile(fileName);
+			}
+			catch (OutOfMemoryException)
+			{
+				// GDI+ can't read the file as an image: keep showing the previous one
+				_tbImage.Text = shownPath;
+				MessageBox.Show(this, "The file is not an image that can be drawn.", Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
+
+			using (image)
 			{
 				// Create the destination image with the size of the picturebox
 				Bitmap result = new Bitmap(_pbPreview.Width, _pbPreview.Height);

@@ -1,5 +1,7 @@
 using System.Drawing;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -72,6 +74,31 @@ namespace GarlaVel.SizingPaddings.Tests
 				Assert.Equal(preview.Size, preview.Image.Size);
 				Assert.Equal(_frame, Preview(form).GetPixel(0, 0).ToArgb());
 				Assert.Equal(_centre, Preview(form).GetPixel(preview.Width / 2, preview.Height / 2).ToArgb());
+			}
+		}
+
+		/// <summary>
+		/// What Browse... does with the chosen file once the dialog closes.
+		/// </summary>
+		[Fact]
+		public void ChoosingAFileThatIsNoImageKeepsThePreviousImage()
+		{
+			File.WriteAllText("notes.txt", "Not an image");
+			using (FormMain form = ShownForm())
+			using (Timer closer = new Timer { Interval = 200 })
+			{
+				string path = form.Controls["_tbImage"].Text;
+				Bitmap preview = Preview(form);
+				// Closes the error message
+				closer.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(open => open != form).ToList().ForEach(open => open.Close());
+				closer.Start();
+				typeof(FormMain).GetMethod("RefreshPreview", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { "notes.txt" });
+
+				Assert.Equal(path, form.Controls["_tbImage"].Text);
+				Assert.Same(preview, Preview(form));
+				// Later changes draw the previous image again
+				Number(form, "_nmLeft").Value = 0;
+				Assert.Equal(_frame, Probe(form));
 			}
 		}
 
