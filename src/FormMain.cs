@@ -71,6 +71,7 @@ namespace GarlaVel.SizingPaddings
 			// transparent pixels.
 			gr.FillRectangle(Brushes.White, 0, 0, 8, 8);
 			gr.FillRectangle(Brushes.White, 8, 8, 8, 8);
+			gr.Dispose();
 
 			_pbPreview.BackgroundImage = texture;
 		}
@@ -137,8 +138,11 @@ namespace GarlaVel.SizingPaddings
 						new Padding((int)_nmLeft.Value, (int)_nmTop.Value, (int)_nmRight.Value, (int)_nmBottom.Value));
 				}
 
-				// Finished
+				// Finished; the previous preview is no longer shown
+				gr.Dispose();
+				Image previous = _pbPreview.Image;
 				_pbPreview.Image = result;
+				previous?.Dispose();
 			}
 		}
 		#endregion
@@ -194,7 +198,11 @@ namespace GarlaVel.SizingPaddings
 
 		void _lbLink_MouseLeave(object sender, EventArgs e)
 		{
-			_lbLink.Font = new Font(_lbLink.Font, FontStyle.Regular);
+			// Back to the inherited regular font; the underlined copy is no longer needed
+			Font underlined = _lbLink.Font;
+			_lbLink.ResetFont();
+			if (underlined != _lbLink.Font)
+				underlined.Dispose();
 		}
 
 		void _lbLink_MouseClick(object sender, MouseEventArgs e)
