@@ -68,7 +68,7 @@ namespace GarlaVel.SizingPaddings
 			this._chSmooth.TabIndex = 25;
 			this._chSmooth.Text = "Interpolation";
 			this._chSmooth.UseVisualStyleBackColor = true;
-			this._chSmooth.CheckedChanged += new System.EventHandler(this._chTestSmooth_CheckedChanged);
+			this._chSmooth.CheckedChanged += new System.EventHandler(this._chSmooth_CheckedChanged);
 			// 
 			// _lbPreview
 			// 
@@ -89,7 +89,7 @@ namespace GarlaVel.SizingPaddings
 			this._pbPreview.Size = new System.Drawing.Size(602, 287);
 			this._pbPreview.TabIndex = 23;
 			this._pbPreview.TabStop = false;
-			this._pbPreview.SizeChanged += new System.EventHandler(this._pbTestingPreview_SizeChanged);
+			this._pbPreview.SizeChanged += new System.EventHandler(this._pbPreview_SizeChanged);
 			// 
 			// _lbIntroduction
 			// 

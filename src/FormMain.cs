@@ -186,7 +186,7 @@ namespace GarlaVel.SizingPaddings
 			_nmHeight.Value = 21;
 		}
 
-		void _chTestSmooth_CheckedChanged(object sender, EventArgs e)
+		void _chSmooth_CheckedChanged(object sender, EventArgs e)
 		{
 			RefreshPreview(_tbImage.Text);
 		}
@@ -214,7 +214,7 @@ namespace GarlaVel.SizingPaddings
 		/// The preview is anchored on all sides, so resizing the window renders it again at the new
 		/// size.
 		/// </summary>
-		void _pbTestingPreview_SizeChanged(object sender, EventArgs e)
+		void _pbPreview_SizeChanged(object sender, EventArgs e)
 		{
 			RefreshPreview(_tbImage.Text);
 		}
